@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CitizenFX.Core;
 using CitizenFX.Core.Native;
+using SDK.Client.Extensions;
 using SDK.Shared.Extensions;
 using SDK.Shared.Rpc;
 

@@ -1,0 +1,6 @@
+namespace SDK.Client.Menu
+{
+    public class MenuContainer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SDK.Client.Models
+{
+    public class CustomInteriorModel
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace SDK.Shared.Attributes
+{
+    public class ClientCommandAliasAttribute : Attribute
+    {
+    }
+}

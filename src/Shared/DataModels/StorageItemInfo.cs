@@ -1,0 +1,6 @@
+namespace SDK.Shared.DataModels
+{
+    public class StorageItemInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SDK.Shared.Diagnostics
+{
+    public enum LogLevel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SDK.Shared.Enums
+{
+    public enum StorageDataType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SDK.Shared.Models
+{
+    public class CharacterCloth
+    {
+    }
+}

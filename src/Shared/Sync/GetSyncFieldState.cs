@@ -1,0 +1,6 @@
+namespace SDK.Shared.Sync
+{
+    public class GetSyncFieldState
+    {
+    }
+}
