@@ -5,8 +5,6 @@ using CitizenFX.Core;
 using Client.Core.Enums;
 using Newtonsoft.Json;
 using SDK.Client;
-using SDK.Client.Events;
-using SDK.Client.Interfaces;
 using SDK.Client.Menu;
 using SDK.Client.Rpc;
 using SDK.Client.Utils;
@@ -45,9 +43,6 @@ class ShopPlugin : Plugin
 
     public override string Name => "Shop";
 
-    /// <summary>Handed in by the framework that loads plugins; this host has none.</summary>
-    public IEventManager Events { get; set; }
-
     [NetworkGetSync("shop.isOpen")]
     public bool IsOpen { get; set; }
 
@@ -58,13 +53,8 @@ class ShopPlugin : Plugin
         Console.WriteLine($"{Name}: open ({Timecycles.val_saloon_int}, {EntityType.Prop}, {PedAttribute.PA_HEALTH}, {AttributeCore.ATTRIBUTE_CORE_HEALTH}, {CharacterFacePart.HeadWidth})");
     }
 
-    private void OnResourceStart(object sender, ResourceStartEventArgs e) => OpenShop();
-
     public override void OnInitialized()
     {
-        if (Events != null)
-            Events.ResourceStart += OnResourceStart;
-
         var overlay = new Overlay(this, new PluginInfo { Name = Name, UI = "nui://shop/index.html" });
         overlay.Load();
         overlay.Show();

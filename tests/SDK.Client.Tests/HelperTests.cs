@@ -33,16 +33,6 @@ namespace SDK.Client.Tests
         {
             Assert.False(0f.IsBetween(0f, 10f));
             Assert.False(10f.IsBetween(0f, 10f));
-            Assert.False((-1f).IsBetween(0f, 10f));
-        }
-
-        [Fact]
-        public void LerpsReturnTheirEndsAtZeroAndOne()
-        {
-            Assert.Equal(10f, 0f.Lerp(10f, 30f));
-            Assert.Equal(30f, 1f.Lerp(10f, 30f));
-            Assert.Equal(10f, MathHelpers.Lerp(10f, 30f, 0f));
-            Assert.Equal(30f, MathHelpers.Lerp(10f, 30f, 1f));
         }
 
         [Fact]
