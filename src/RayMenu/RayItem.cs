@@ -45,8 +45,8 @@ namespace SDK.Client.RayMenu
         }
 
         /// <summary>
-        /// The message carries only the visibility flag and no item Id.
+        /// The message carries the item Id and its visibility flag.
         /// </summary>
-        private void UpdateRender() => GameAPI.SendNUI(new { type = "avg.internal", data = "raymenu.update_item_render", ui = "raymenu", isVisible = isVisible });
+        private void UpdateRender() => GameAPI.SendNUI(new { type = "avg.internal", data = "raymenu.update_item_render", ui = "raymenu", id = Id, isVisible = isVisible });
     }
 }

@@ -20,7 +20,7 @@ namespace SDK.Client.Tests
             {
                 item.IsVisible = false;
 
-                Assert.Equal("{\"type\":\"avg.internal\",\"data\":\"raymenu.update_item_render\",\"ui\":\"raymenu\",\"isVisible\":false}", console.NuiMessages.Single());
+                Assert.Equal($"{{\"type\":\"avg.internal\",\"data\":\"raymenu.update_item_render\",\"ui\":\"raymenu\",\"id\":\"{item.Id}\",\"isVisible\":false}}", console.NuiMessages.Single());
             }
         }
 
