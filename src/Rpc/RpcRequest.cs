@@ -55,14 +55,13 @@ namespace SDK.Client.Rpc
             // delegate after one run.
             Action<string> callback = null;
             callback = response => {
-                // Detach runs only after the action returns; if the action or a later conversion
-                // throws, the callback stays attached and fires again on the next reply with this
-                // event name.
+                // Detach runs before the action, so a conversion or the action that throws still
+                // leaves no callback to fire again on the next reply with this event name.
                 _message = _serializer.Deserialize<RpcMessage>(response);
-                action(_message);
                 // Detaches by the reply's event name, not the one attached under; a reply whose
                 // Event differs leaves the original registration in place.
                 _handler.Detach(_message.Event, callback);
+                action(_message);
             };
 
             // Target is stamped with this client's server id so the server knows where to send the
@@ -79,11 +78,11 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 // Assumes Args deserializes as List<object>; a reply with no arguments throws here
                 // (cast or index out of range) before the action runs.
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 action(arg1);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -96,13 +95,13 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 // Arguments map by position: reply Args[0] goes to T1, Args[1] to T2; the reply
                 // needs at least as many entries as type parameters, and extra entries are
                 // ignored.
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 action(arg1, arg2);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -115,11 +114,11 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
                 action(arg1, arg2, arg3);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -135,12 +134,12 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
                 T4 arg4 = ((List<object>)_message.Args)[3].Convert<T4>();
                 action(arg1, arg2, arg3, arg4);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -153,13 +152,13 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
                 T4 arg4 = ((List<object>)_message.Args)[3].Convert<T4>();
                 T5 arg5 = ((List<object>)_message.Args)[4].Convert<T5>();
                 action(arg1, arg2, arg3, arg4, arg5);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -171,6 +170,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -178,7 +178,6 @@ namespace SDK.Client.Rpc
                 T5 arg5 = ((List<object>)_message.Args)[4].Convert<T5>();
                 T6 arg6 = ((List<object>)_message.Args)[5].Convert<T6>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -194,6 +193,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -202,7 +202,6 @@ namespace SDK.Client.Rpc
                 T6 arg6 = ((List<object>)_message.Args)[5].Convert<T6>();
                 T7 arg7 = ((List<object>)_message.Args)[6].Convert<T7>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -214,6 +213,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -223,7 +223,6 @@ namespace SDK.Client.Rpc
                 T7 arg7 = ((List<object>)_message.Args)[6].Convert<T7>();
                 T8 arg8 = ((List<object>)_message.Args)[7].Convert<T8>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -236,6 +235,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -246,7 +246,6 @@ namespace SDK.Client.Rpc
                 T8 arg8 = ((List<object>)_message.Args)[7].Convert<T8>();
                 T9 arg9 = ((List<object>)_message.Args)[8].Convert<T9>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -262,6 +261,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -273,7 +273,6 @@ namespace SDK.Client.Rpc
                 T9 arg9 = ((List<object>)_message.Args)[8].Convert<T9>();
                 T10 arg10 = ((List<object>)_message.Args)[9].Convert<T10>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -286,6 +285,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -298,7 +298,6 @@ namespace SDK.Client.Rpc
                 T10 arg10 = ((List<object>)_message.Args)[9].Convert<T10>();
                 T11 arg11 = ((List<object>)_message.Args)[10].Convert<T11>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -310,6 +309,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -323,7 +323,6 @@ namespace SDK.Client.Rpc
                 T11 arg11 = ((List<object>)_message.Args)[10].Convert<T11>();
                 T12 arg12 = ((List<object>)_message.Args)[11].Convert<T12>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -336,6 +335,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -350,7 +350,6 @@ namespace SDK.Client.Rpc
                 T12 arg12 = ((List<object>)_message.Args)[11].Convert<T12>();
                 T13 arg13 = ((List<object>)_message.Args)[12].Convert<T13>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());
@@ -365,6 +364,7 @@ namespace SDK.Client.Rpc
             Action<string> callback = null;
             callback = response => {
                 _message = _serializer.Deserialize<RpcMessage>(response);
+                _handler.Detach(_message.Event, callback);
                 T1 arg1 = ((List<object>)_message.Args)[0].Convert<T1>();
                 T2 arg2 = ((List<object>)_message.Args)[1].Convert<T2>();
                 T3 arg3 = ((List<object>)_message.Args)[2].Convert<T3>();
@@ -380,7 +380,6 @@ namespace SDK.Client.Rpc
                 T13 arg13 = ((List<object>)_message.Args)[12].Convert<T13>();
                 T14 arg14 = ((List<object>)_message.Args)[13].Convert<T14>();
                 action(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14);
-                _handler.Detach(_message.Event, callback);
             };
 
             _message.Target = API.GetPlayerServerId(API.PlayerId());

@@ -45,7 +45,7 @@ namespace SDK.Client.Tests
         }
 
         [Fact]
-        public void ShortReplyThrowsAndLeavesTheCallbackAttached()
+        public void ShortReplyThrowsAndDetachesTheCallback()
         {
             var got = new List<(string, int)>();
             using (new ConsoleCapture())
@@ -56,7 +56,7 @@ namespace SDK.Client.Tests
             Assert.Empty(got);
 
             Reply("\"apple\"", 5);
-            Assert.Equal(new[] { ("apple", 5) }, got);
+            Assert.Empty(got);
         }
 
         [Fact]
